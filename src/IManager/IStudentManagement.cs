@@ -1,0 +1,15 @@
+using System;
+using System.Data.Linq;
+
+namespace CreditManagement.IManager
+{
+    interface IStudentManagement
+    {
+        /// <summary>
+        /// Adds one student row; only the date of birth may be null.
+        /// </summary>
+        void ImportStudent(string studentid, string firstname, string lastname, DateTime? dateofbirth, string classid, string email,string adress);
+        void DeleteST(int id);
+      
+    }
+}
