@@ -7,6 +7,7 @@ namespace CreditManagement
 	using System.Data;
 	using System.Reflection;
 	using System.Linq.Expressions;
+	using System.ComponentModel;
 	using System;
 	
 	public partial class CMDataClassDataContext : System.Data.Linq.DataContext
@@ -99,8 +100,10 @@ namespace CreditManagement
 	}
 	
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.tblStudent")]
-	public partial class tblStudent
+	public partial class tblStudent : INotifyPropertyChanging, INotifyPropertyChanged
 	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
 		
 		private string _StuID;
 		
@@ -115,6 +118,24 @@ namespace CreditManagement
 		private string _Email;
 		
 		private string _Address;
+		
+    #region Extensibility Method Definitions
+    partial void OnCreated();
+    partial void OnStuIDChanging(string value);
+    partial void OnStuIDChanged();
+    partial void OnStuFirstNameChanging(string value);
+    partial void OnStuFirstNameChanged();
+    partial void OnStuLastNameChanging(string value);
+    partial void OnStuLastNameChanged();
+    partial void OnDateofBirthChanging(System.Nullable<System.DateTime> value);
+    partial void OnDateofBirthChanged();
+    partial void OnClassIDChanging(string value);
+    partial void OnClassIDChanged();
+    partial void OnEmailChanging(string value);
+    partial void OnEmailChanged();
+    partial void OnAddressChanging(string value);
+    partial void OnAddressChanged();
+    #endregion
 		
 		public tblStudent()
 		{
@@ -258,6 +279,26 @@ namespace CreditManagement
 					this.SendPropertyChanged("Address");
 					this.OnAddressChanged();
 				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
 	}
