@@ -6,19 +6,25 @@ set -e
 cd "$(dirname "$0")"
 root=$PWD
 run=/tmp/creditmanagement
-packages="mono-devel mono-fastcgi-server4 libmono-system-web-mvc3.0-cil libmono-system-data-linq4.0-cil nginx"
+packages="mono-devel mono-fastcgi-server4 libmono-system-web-mvc3.0-cil libmono-system-data-linq4.0-cil nginx mariadb-server"
 
 stop() {
     [ -f $run/nginx.pid ] && nginx -p "$root/" -c host/nginx.conf -s stop 2>/dev/null || true
-    for f in $run/*.pid; do [ -f "$f" ] && kill "$(cat "$f")" 2>/dev/null; rm -f "$f"; done
+    for f in $run/*.pid; do [ -f "$f" ] && { kill "$(cat "$f")" 2>/dev/null || true; rm -f "$f"; }; done
     sleep 1
 }
 
 start() {
     dpkg -s $packages >/dev/null 2>&1 || { apt-get update -q; DEBIAN_FRONTEND=noninteractive apt-get install -y -q $packages; }
     dotnet build src -nologo -v q
+    dotnet build stubs/SqlServer -nologo -v q
     stop
     mkdir -p $run
+    service mariadb start
+    # The SQL Server stand-in (stubs/SqlServer) loads the schema into a fresh database.
+    setsid dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll 14330 src/App_Data/CreditManagement.sql >$run/sqlserver.log 2>&1 &
+    echo $! >$run/sqlserver.pid
+    for i in $(seq 30); do grep -q Listening $run/sqlserver.log && break; sleep 1; done
     setsid fastcgi-mono-server4 /applications=/:"$root/src" /socket=tcp:127.0.0.1:9000 >$run/fastcgi.log 2>&1 &
     echo $! >$run/fastcgi.pid
     nginx -p "$root/" -c host/nginx.conf

@@ -1,10 +1,11 @@
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Net.Http;
 
 namespace CreditManagement.Tests
 {
     /// <summary>
-    /// The site as ./run.sh start serves it.
+    /// The site as ./run.sh start serves it, and its database through the SQL Server stand-in.
     /// </summary>
     static class Site
     {
@@ -13,6 +14,29 @@ namespace CreditManagement.Tests
         public static string Get(string path)
         {
             return client.GetStringAsync(path).Result;
+        }
+
+        /// <summary>
+        /// Runs a command on the site's database, with the values as @p0, @p1, ...
+        /// </summary>
+        public static int Sql(string sql, params object[] values)
+        {
+            using (var db = new SqlConnection("Data Source=127.0.0.1,14330;Initial Catalog=dbo;User ID=sa;Password=stand-in"))
+            using (var cmd = new SqlCommand(sql, db))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                db.Open();
+                return cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// Stores a student with the given ID.
+        /// </summary>
+        public static void AddStudent(string id, string firstName)
+        {
+            Sql("INSERT INTO [dbo].[tblStudent] ([StuID], [StuFirstName], [StuLastName], [DateofBirth], [ClassID], [Email], [Address]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                id, firstName, "Tester", new System.DateTime(2001, 3, 5), "C1", "t@example.com", "Street 1");
         }
     }
 }
