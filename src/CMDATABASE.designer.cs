@@ -142,7 +142,7 @@ namespace CreditManagement
 			OnCreated();
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StuID", AutoSync=AutoSync.Always, DbType="NVarChar(10) NOT NULL", IsPrimaryKey=true, IsDbGenerated=true, CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StuID", DbType="NVarChar(10) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
 		public string StuID
 		{
 			get

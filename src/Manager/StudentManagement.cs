@@ -20,8 +20,7 @@ namespace CreditManagement.Manager
             it.Email = email;
             it.Address = adress;
             ctx.tblStudents.InsertOnSubmit(it);
-            // StuID is mapped as database-generated with AutoSync.Always, so after submit it holds
-            // the stored value.
+            // StuID is stored as given: the database does not generate it.
             ctx.SubmitChanges();
         }
         public void DeleteST(int id)
