@@ -145,12 +145,11 @@ namespace CreditManagement.Controllers
         public ActionResult Index(int[] chkId)
         {
             CreditManagement.Manager.StudentManagement s = new CreditManagement.Manager.StudentManagement();
-            // This result is handed to every view returned below, whatever happens to the deletes.
-            var tce = ctx.GET_LIST_STUDENT();
+            // Every view returned below gets the list as GET Index reads it, after the deletes.
             if (chkId == null)
             {
                 ModelState.AddModelError("", "None of the reconds has been selected for delete action !");
-                return View(tce);
+                return Index();
             }
             else
             {
@@ -165,7 +164,7 @@ namespace CreditManagement.Controllers
                     catch (Exception e)
                     {
                         ModelState.AddModelError("", "Failed On Id " + a.ToString() + " : " + e.Message);
-                        return View(tce);
+                        return Index();
                     }
                 }
                 //success
@@ -173,7 +172,7 @@ namespace CreditManagement.Controllers
                 // This success notice goes out through the model error list so that the same view
                 // shows it.
                 ModelState.AddModelError("", chkId.Count().ToString() + " record(s) has been successfully deleted!");
-                return View(tce);
+                return Index();
             }
         }
         [HttpGet]
@@ -225,28 +224,16 @@ namespace CreditManagement.Controllers
         [HttpPost]
         public ActionResult Edit(SelectStudent student)
         {
-            // The same ID check as in Create is used here, so an existing ID is rejected and the
-            // edit goes back to the view.
-            List<SP_CHECK_STUDENT_IDResult> check = ctx.SP_CHECK_STUDENT_ID(student.stuId).ToList();
-            if (check.Count > 0)
-            {
-                ViewBag.check = -1;
-                return View();
-            }
-            else
-            {
-                tblStudent tblstudent = new tblStudent();
-                tblstudent.StuID = student.stuId;
-                tblstudent.StuFirstName = student.firstName;
-                tblstudent.StuLastName = student.lastName;
-                tblstudent.DateofBirth = student.dateofBirth;
-                tblstudent.ClassID = student.classId;
-                tblstudent.Email = student.email;
-                tblstudent.Address = student.adress;
-                ctx.tblStudents.InsertOnSubmit(tblstudent);
-                ctx.SubmitChanges();
-                return RedirectToAction("Index");
-            }
+            // The posted fields are saved to the stored student with this ID.
+            tblStudent tblstudent = ctx.tblStudents.Single(u => u.StuID == student.stuId);
+            tblstudent.StuFirstName = student.firstName;
+            tblstudent.StuLastName = student.lastName;
+            tblstudent.DateofBirth = student.dateofBirth;
+            tblstudent.ClassID = student.classId;
+            tblstudent.Email = student.email;
+            tblstudent.Address = student.adress;
+            ctx.SubmitChanges();
+            return RedirectToAction("Index");
         }
         public ActionResult Delete(string id)
         {
