@@ -17,6 +17,23 @@ namespace CreditManagement.Tests
         }
 
         /// <summary>
+        /// Posts a form given as name, value, name, value, ... and returns the page it ends on.
+        /// </summary>
+        public static string Post(string path, params string[] form)
+        {
+            var fields = new List<KeyValuePair<string, string>>();
+            for (int i = 0; i < form.Length; i += 2) fields.Add(new KeyValuePair<string, string>(form[i], form[i + 1]));
+            var response = client.PostAsync(path, new FormUrlEncodedContent(fields)).Result;
+            return response.Content.ReadAsStringAsync().Result;
+        }
+
+        public static string[] StudentForm(string id, string firstName)
+        {
+            return new[] { "stuId", id, "firstName", firstName, "lastName", "Tester", "dateofBirth", "03/05/2001",
+                "classId", "C1", "email", "t@example.com", "adress", "Street 1" };
+        }
+
+        /// <summary>
         /// Runs a command on the site's database, with the values as @p0, @p1, ...
         /// </summary>
         public static int Sql(string sql, params object[] values)
