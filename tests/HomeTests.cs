@@ -10,5 +10,11 @@ namespace CreditManagement.Tests
             Assert.Contains("<h2>Welcome to ASP.NET MVC!</h2>", Site.Get("/"));
             Assert.Contains("<h2>About</h2>", Site.Get("Home/About"));
         }
+
+        [Fact]
+        public void FailingActionShowsErrorPage()
+        {
+            Assert.Contains("Sorry, an error occurred while processing your request.", Site.Get("Student/Edit/none"));
+        }
     }
 }

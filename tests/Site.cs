@@ -13,7 +13,7 @@ namespace CreditManagement.Tests
 
         public static string Get(string path)
         {
-            return client.GetStringAsync(path).Result;
+            return client.GetAsync(path).Result.Content.ReadAsStringAsync().Result;
         }
 
         /// <summary>
