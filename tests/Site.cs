@@ -27,6 +27,16 @@ namespace CreditManagement.Tests
             return response.Content.ReadAsStringAsync().Result;
         }
 
+        /// <summary>
+        /// Uploads a file as the form field excelFile and returns the page it ends on.
+        /// </summary>
+        public static string Upload(string path, string fileName, byte[] content)
+        {
+            var form = new MultipartFormDataContent();
+            form.Add(new ByteArrayContent(content), "excelFile", fileName);
+            return client.PostAsync(path, form).Result.Content.ReadAsStringAsync().Result;
+        }
+
         public static string[] StudentForm(string id, string firstName)
         {
             return new[] { "stuId", id, "firstName", firstName, "lastName", "Tester", "dateofBirth", "03/05/2001",
