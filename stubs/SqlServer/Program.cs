@@ -2,7 +2,7 @@
 // can be had on these machines. A small TDS server on 127.0.0.1 that takes the login of
 // System.Data.SqlClient (no encryption), runs the batches, RPCs and transactions it sends on a
 // local MariaDB in sql_mode MSSQL, and answers in TDS. It does what this application sends, no more.
-// Usage: SqlServer PORT SCHEMA.sql [MariaDB connection string]
+// Usage: SqlServer PORT SCHEMA.sql
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -17,15 +17,14 @@ using MySqlConnector;
 
 static class Program
 {
-    public static string MariaDb = "Server=/run/mysqld/mysqld.sock;Protocol=Unix;User ID=root";
+    public const string MariaDb = "Server=/run/mysqld/mysqld.sock;Protocol=Unix;User ID=root";
 
     static void Main(string[] args)
     {
-        if (args.Length > 2) MariaDb = args[2];
         using (var db = new MySqlConnection(MariaDb))
         {
             db.Open();
-            Sql.Run(db, "SET sql_mode = 'MSSQL'; DROP DATABASE IF EXISTS dbo; CREATE DATABASE dbo CHARACTER SET utf8mb4");
+            Sql.Run(db, "SET sql_mode = 'MSSQL,STRICT_ALL_TABLES'; DROP DATABASE IF EXISTS dbo; CREATE DATABASE dbo CHARACTER SET utf8mb4");
             foreach (var batch in Regex.Split(File.ReadAllText(args[1]), @"^\s*GO\s*$", RegexOptions.Multiline))
                 if (batch.Trim().Length > 0) Sql.Run(db, Sql.Translate(batch));
         }
@@ -146,13 +145,12 @@ class Session
         var data = output.ToArray();
         output.SetLength(0);
         byte id = 1;
-        for (int offset = 0; offset < data.Length || offset == 0; offset += 4088, id++)
+        for (int offset = 0; offset < data.Length; offset += 4088, id++)
         {
             int n = Math.Min(4088, data.Length - offset);
             var header = new byte[] { 0x04, (byte)(offset + n >= data.Length ? 1 : 0), (byte)((n + 8) >> 8), (byte)(n + 8), 0, 0, id, 0 };
             net.Write(header);
             net.Write(data, offset, n);
-            if (data.Length == 0) break;
         }
     }
 
@@ -167,7 +165,7 @@ class Session
     {
         db = new MySqlConnection(Program.MariaDb + ";Database=dbo");
         db.Open();
-        Sql.Run(db, "SET sql_mode = 'MSSQL'");
+        Sql.Run(db, "SET sql_mode = 'MSSQL,STRICT_ALL_TABLES'");
         EnvChange(1, Bytes("dbo"), Bytes("master"));
         EnvChange(7, Collation, new byte[0], true);
         var name = Encoding.Unicode.GetBytes("SQL Server stand-in");
@@ -237,53 +235,27 @@ class Session
         Done(0xFE, 0, 0, 0);
     }
 
+    /// <summary>
+    /// Reads one parameter value of the types that the application's commands send: nvarchar,
+    /// int and datetime.
+    /// </summary>
     static object ReadValue(byte[] data, ref int p)
     {
         byte type = data[p++];
-        if (type == 0xE7 || type == 0xA7)
+        if (type == 0xE7)
         {
-            int max = BitConverter.ToUInt16(data, p);
-            p += 7;
-            var encoding = type == 0xE7 ? Encoding.Unicode : Encoding.Latin1;
-            if (max == 0xFFFF)
-            {
-                long total = BitConverter.ToInt64(data, p);
-                p += 8;
-                if (total == -1) return DBNull.Value;
-                var text = new MemoryStream();
-                for (int chunk; (chunk = BitConverter.ToInt32(data, p)) != 0; p += 4 + chunk) text.Write(data, p + 4, chunk);
-                p += 4;
-                return encoding.GetString(text.ToArray());
-            }
-            int length = BitConverter.ToUInt16(data, p);
-            p += 2;
+            int length = BitConverter.ToUInt16(data, p + 7);
+            p += 9;
             if (length == 0xFFFF) return DBNull.Value;
             p += length;
-            return encoding.GetString(data, p - length, length);
-        }
-        int scale = 0;
-        if (type == 0x6A || type == 0x6C)
-        {
-            scale = data[p + 2];
-            p += 2;
+            return Encoding.Unicode.GetString(data, p - length, length);
         }
         p++;
         int n = data[p++];
         p += n;
         if (n == 0) return DBNull.Value;
-        int at = p - n;
-        switch (type)
-        {
-            case 0x26: return n == 8 ? BitConverter.ToInt64(data, at) : n == 4 ? BitConverter.ToInt32(data, at) : n == 2 ? BitConverter.ToInt16(data, at) : data[at];
-            case 0x68: return data[at] != 0;
-            case 0x6D: return n == 8 ? BitConverter.ToDouble(data, at) : BitConverter.ToSingle(data, at);
-            case 0x6F: return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(data, at)).AddMilliseconds(BitConverter.ToUInt32(data, at + 4) * 10 / 3.0);
-            case 0x6A:
-            case 0x6C:
-                var bits = new int[4];
-                Buffer.BlockCopy(data, at + 1, bits, 0, Math.Min(12, n - 1));
-                return new decimal(bits[0], bits[1], bits[2], data[at] == 0, (byte)scale);
-        }
+        if (type == 0x26) return n == 8 ? BitConverter.ToInt64(data, p - n) : BitConverter.ToInt32(data, p - n);
+        if (type == 0x6F) return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(data, p - 8)).AddMilliseconds(BitConverter.ToUInt32(data, p - 4) * 10 / 3.0);
         throw new NotSupportedException("TDS parameter type 0x" + type.ToString("X2"));
     }
 
@@ -366,7 +338,6 @@ class Session
     static char Kind(Type type)
     {
         if (type == typeof(int) || type == typeof(short) || type == typeof(sbyte) || type == typeof(byte) || type == typeof(ushort)) return 'i';
-        if (type == typeof(long) || type == typeof(uint) || type == typeof(ulong)) return 'l';
         if (type == typeof(decimal)) return 'm';
         if (type == typeof(DateTime)) return 'd';
         return 's';
@@ -379,7 +350,6 @@ class Session
         switch (Kind(column.DataType))
         {
             case 'i': w.Write(new byte[] { 0x26, 4 }); break;
-            case 'l': w.Write(new byte[] { 0x26, 8 }); break;
             case 'm': w.Write(new byte[] { 0x6A, 17, 38, (byte)(column.NumericScale ?? 0) }); break;
             case 'd': w.Write(new byte[] { 0x6F, 8 }); break;
             default:
@@ -406,10 +376,6 @@ class Session
             case 'i':
                 w.Write((byte)4);
                 w.Write(Convert.ToInt32(value));
-                break;
-            case 'l':
-                w.Write((byte)8);
-                w.Write(Convert.ToInt64(value));
                 break;
             case 'm':
                 var scaled = decimal.Parse(((decimal)value).ToString("F" + (column.NumericScale ?? 0), CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
