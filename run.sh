@@ -6,7 +6,7 @@ set -e
 cd "$(dirname "$0")"
 root=$PWD
 run=/tmp/creditmanagement
-packages="mono-devel mono-fastcgi-server4 libmono-system-web-mvc3.0-cil libmono-system-data-linq4.0-cil nginx mariadb-server"
+packages="mono-devel mono-fastcgi-server4 libmono-system-web-mvc3.0-cil libmono-system-data-linq4.0-cil nginx mariadb-server curl"
 
 stop() {
     [ -f $run/nginx.pid ] && nginx -p "$root/" -c host/nginx.conf -s stop 2>/dev/null || true
