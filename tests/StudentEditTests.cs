@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace CreditManagement.Tests
@@ -27,8 +28,12 @@ namespace CreditManagement.Tests
         public void DeleteRemovesOneStudent()
         {
             Site.AddStudent("9403", "Hank");
-            Assert.Contains("delete the student 9403?", Site.Get("Student/ConfirmDelete/9403"));
-            Assert.DoesNotContain("<td>9403</td>", Site.Get("Student/Delete/9403"));
+            Site.Get("Student/Delete/9403");
+            Assert.Contains("<td>9403</td>", Site.Get("Student"));
+            string confirm = Site.Get("Student/ConfirmDelete/9403");
+            Assert.Contains("delete the student 9403?", confirm);
+            string token = Regex.Match(confirm, "__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)").Groups[1].Value;
+            Assert.DoesNotContain("<td>9403</td>", Site.Post("Student/Delete/9403", "__RequestVerificationToken", token));
         }
 
         [Fact]

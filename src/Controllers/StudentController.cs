@@ -235,6 +235,8 @@ namespace CreditManagement.Controllers
             ctx.SubmitChanges();
             return RedirectToAction("Index");
         }
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Delete(string id)
         {
             // Single throws if no student, or more than one, has this ID.
