@@ -27,7 +27,7 @@ namespace CreditManagement.Tests
         public void ImportRefusesRepeatedIdsAndOtherFiles()
         {
             string page = Site.Upload("Student/ImportStudent", "repeated-id.xlsx", Workbook("repeated-id.xlsx"));
-            Assert.Contains("Dupplication student id:9601", page);
+            Assert.Contains("Dupplication student id:S9601", page);
             Assert.DoesNotContain("<td>9602</td>", Site.Get("Student"));
             page = Site.Upload("Student/ImportStudent", "students.txt", Encoding.ASCII.GetBytes("9701,Sam"));
             Assert.Contains("The file is not an Excel workbook.", page);

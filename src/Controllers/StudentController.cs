@@ -70,11 +70,11 @@ namespace CreditManagement.Controllers
                 for (int i = 0; i < data.Rows.Count; i++)
                 {
                     SelectStudent st = new SelectStudent();
-                    st.stuId = data.Rows[i].Field<string>("StuID");
+                    st.stuId = data.Rows[i].Field<object>("StuID")?.ToString();
                     st.firstName = data.Rows[i].Field<string>("StuFirstName");
                     st.lastName = data.Rows[i].Field<string>("StuLastName");
                     st.dateofBirth = data.Rows[i].Field<DateTime?>("DateofBirth");
-                    st.classId = data.Rows[i].Field<string>("ClassID");
+                    st.classId = data.Rows[i].Field<object>("ClassID")?.ToString();
                     st.email = data.Rows[i].Field<string>("Email");
                     st.adress = data.Rows[i].Field<string>("Address");
                     // IDs are gathered first and nothing is written to the database until the
@@ -82,18 +82,18 @@ namespace CreditManagement.Controllers
                     stuIds[i] = st.stuId;
                     length2 = i + 1;
                 }
-                // The check returns 1 when no ID repeats, or the repeated ID parsed as an int. For
-                // example, IDs "1001","1002","1001" give 1001.
-                if (checkDupEmailFromXLS(stuIds, length2) == 1)
+                // The check returns null when no ID repeats, or the repeated ID. For example, IDs
+                // "1001","1002","1001" give "1001".
+                if (checkDupEmailFromXLS(stuIds, length2) == null)
                 {
                     for (int i = 0; i < data.Rows.Count; i++)
                     {
                         SelectStudent st = new SelectStudent();
-                        st.stuId = data.Rows[i].Field<string>("StuID");
+                        st.stuId = data.Rows[i].Field<object>("StuID")?.ToString();
                         st.firstName = data.Rows[i].Field<string>("StuFirstName");
                         st.lastName = data.Rows[i].Field<string>("StuLastName");
                         st.dateofBirth = data.Rows[i].Field<DateTime?>("DateofBirth");
-                        st.classId = data.Rows[i].Field<string>("ClassID");
+                        st.classId = data.Rows[i].Field<object>("ClassID")?.ToString();
                         st.email = data.Rows[i].Field<string>("Email");
                         st.adress = data.Rows[i].Field<string>("Address");
                         XLStudent.Add(st);
@@ -126,19 +126,18 @@ namespace CreditManagement.Controllers
         }
         /// <summary>
         /// Compares every pair in the first n entries, so the cost grows as n squared. The first
-        /// repeated ID it finds is the one returned, and Int32.Parse throws if that ID is not
-        /// numeric.
+        /// repeated ID it finds is the one returned.
         /// </summary>
-        private int checkDupEmailFromXLS(string[] a, int n)
+        private string checkDupEmailFromXLS(string[] a, int n)
         {
             // A null ID in the first n entries throws when Equals is called on it.
             for (int i = 0; i < n; i++)
             {
                 for (int j = i + 1; j < n; j++)
                     if (a[i].Equals(a[j]))
-                        return Int32.Parse(a[i]);
+                        return a[i];
             }
-            return 1;
+            return null;
         }
         [HttpPost]
         [ActionName("Index")]
