@@ -64,6 +64,7 @@ namespace CreditManagement.Controllers
                 OleDbDataAdapter oleda = new OleDbDataAdapter("SELECT * FROM [Sheet1$]", connectionString);
                 DataSet ds = new DataSet();
                 oleda.Fill(ds, "tblStudent");
+                System.IO.File.Delete(Server.MapPath(path));
                 var data = ds.Tables["tblStudent"];
 
                 List<SelectStudent> XLStudent = new List<SelectStudent>();
