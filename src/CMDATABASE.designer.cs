@@ -48,11 +48,13 @@ namespace CreditManagement
 		
 		public static CMDataClassDataContext Instance { 
 			get {
-				if (_instance == null)
+				// One context per web request: a DataContext is not thread-safe and keeps what it reads.
+				var items = System.Web.HttpContext.Current.Items;
+				if (items[typeof(CMDataClassDataContext)] == null)
 				{
-					_instance = new CMDataClassDataContext();
+					items[typeof(CMDataClassDataContext)] = new CMDataClassDataContext();
 				}
-                return _instance;
+                return (CMDataClassDataContext)items[typeof(CMDataClassDataContext)];
 			} 
 		}
 
