@@ -23,7 +23,7 @@ namespace CreditManagement.Controllers
         /// Number of filled slots in stuIds. It stays 0 when the sheet has no data rows, and the
         /// duplicate check then finds nothing.
         /// </summary>
-        private int length2 = 0;
+        private int stuIdCount = 0;
         /// <summary>
         /// A zero-second cache makes the list re-query the database on every request, so adds and
         /// deletes show at once.
@@ -81,11 +81,11 @@ namespace CreditManagement.Controllers
                     // IDs are gathered first and nothing is written to the database until the
                     // whole sheet has been checked for duplicates.
                     stuIds[i] = st.stuId;
-                    length2 = i + 1;
+                    stuIdCount = i + 1;
                 }
                 // The check returns null when no ID repeats, or the repeated ID. For example, IDs
                 // "1001","1002","1001" give "1001".
-                if (checkDupEmailFromXLS(stuIds, length2) == null)
+                if (checkDupStuIdFromXLS(stuIds, stuIdCount) == null)
                 {
                     for (int i = 0; i < data.Rows.Count; i++)
                     {
@@ -106,7 +106,7 @@ namespace CreditManagement.Controllers
                 else
                 {
                     // The check runs a second time here to get the repeated ID for the message.
-                    ViewBag.Message = "Dupplication student id:" + checkDupEmailFromXLS(stuIds, length2);
+                    ViewBag.Message = "Dupplication student id:" + checkDupStuIdFromXLS(stuIds, stuIdCount);
                     return View("ErrorDupStuIDFromExcel");
                 }
                 return View("CompleteImport", XLStudent);
@@ -129,7 +129,7 @@ namespace CreditManagement.Controllers
         /// Compares every pair in the first n entries, so the cost grows as n squared. The first
         /// repeated ID it finds is the one returned.
         /// </summary>
-        private string checkDupEmailFromXLS(string[] a, int n)
+        private string checkDupStuIdFromXLS(string[] a, int n)
         {
             // A null ID in the first n entries throws when Equals is called on it.
             for (int i = 0; i < n; i++)
